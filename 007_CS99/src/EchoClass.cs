@@ -1,0 +1,7 @@
+namespace CS9_9
+{
+    public class EchoClass
+    {
+        public int Value { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace CS1_1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            System.Console.WriteLine("こんにちは C#");
+            System.Console.ReadLine();
+        }
+    }
+}
