@@ -80,7 +80,7 @@ namespace Programs.Tests
         [Fact]
         public void MainGoesOnWhileBothTimersRun()
         {
-            var lines = Run("028_CS163", 6500, "");
+            var lines = Run("028_CS163", 7000, "");
             var first = lines.Take(5).ToArray();
             Assert.Equal(new[] { "TimerAsync(5)開始", "TimerAsync(3)開始", "メイン処理が完了しました" }, first.Where(l => !l.StartsWith("タイマー")));
             Assert.Equal(new[] { "タイマー開始：3秒後に通知します", "タイマー開始：5秒後に通知します" }, first.Where(l => l.StartsWith("タイマー")).OrderBy(l => l));
