@@ -28,7 +28,6 @@ namespace Programs.Tests
                 if (i == typed.Length - 1)
                     Thread.Sleep(pauseMs);
                 process.StandardInput.WriteLine(typed[i]);
-                process.StandardInput.Flush();
             }
             process.StandardInput.Close();
             Assert.True(process.WaitForExit(30000), folder + " did not end");
