@@ -3,15 +3,15 @@ using System;
 namespace CS4_1 {
     class Program {
         static void Main(string[] args) {
-            string L4 = "プログラミング言語";
-            string L5 = "あなたが学習している" + L4 + "は？";
-            Console.WriteLine(L5);
+            string topic = "プログラミング言語";
+            string question = "あなたが学習している" + topic + "は？";
+            Console.WriteLine(question);
 
-            string L10 = Console.ReadLine();
+            string language = Console.ReadLine();
 
-            string L12 = "あなたは「" + L10 + "」という";
-            L12 = L12 + L4 + "を学習中です";
-            Console.WriteLine(L12);
+            string message = "あなたは「" + language + "」という";
+            message = message + topic + "を学習中です";
+            Console.WriteLine(message);
             Console.ReadLine();
         }
     }
