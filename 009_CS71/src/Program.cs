@@ -7,8 +7,7 @@ namespace CS7_1{
 	class Program{
 		static void Main(string[] args){
 			string[] n = new string[] { "青山", "飯田", "田中", "渡辺" };
-			// Bound 4 must match the array length.
-			for(int i = 0; i < 4; i++){
+			for(int i = 0; i < n.Length; i++){
 				Console.WriteLine(n[i]);
 			}
 			Console.ReadLine();
