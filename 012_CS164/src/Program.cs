@@ -25,8 +25,7 @@ namespace CS16_4
             TashizanAsync(int a, int b)
         {
             //MEMO 足し算をするメソッドを作りましょう
-            int s = await Task.Run(()=>a+b);//NOTE awaitが呼び出し元を駒のごとく操る魔法
-            return s;
+            return await Task.Run(()=>a+b);//NOTE awaitが呼び出し元を駒のごとく操る魔法
         }
     }
 }
