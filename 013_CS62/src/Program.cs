@@ -10,8 +10,7 @@ namespace CS6_2
             System.Console.WriteLine("-----------");
 
             // 書き出し
-            var s = input ; // string 型
-            foreach(var c in s){ // char型
+            foreach(var c in input){ // char型
                 System.Console.WriteLine(c);
             }
 
