@@ -11,8 +11,7 @@ namespace CS8_2
 
         private static int Plus(int v1, int v2)
         {
-            int a = v1 + v2;
-            return a;
+            return v1 + v2;
         }
     }
 }
